@@ -36,13 +36,18 @@ namespace MirrorShade
         }
 
         /// <summary>
-        /// Only AutoUpdate is handled here; an interval change takes effect at the next tick, where
-        /// the timer re-reads it.
+        /// AutoUpdate and TopMost are handled here; an interval change takes effect at the next
+        /// tick, where the timer re-reads it.
         /// </summary>
         private void Default_PropertyChanged(object sender, PropertyChangedEventArgs e)
         {
             switch (e.PropertyName)
             {
+                case "TopMost":
+                    // Mono's bindings do not follow the settings' change notices, so the form is set here.
+                    this.TopMost = Settings.Default.TopMost;
+                    break;
+
                 case "AutoUpdate":
                     if (Settings.Default.AutoUpdate)
                     {
@@ -145,9 +150,20 @@ namespace MirrorShade
                     currentPos.Y = cut.Y;
                     break;
             }
-            // Areas off every monitor cannot be copied, so near a screen edge part of the image
-            // may stay blank.
-            screenGrapchics.CopyFromScreen(currentPos, new Point(0, 0), image.Size);
+            // Areas off every monitor cannot be copied (under Mono asking for them throws), so only
+            // the part on the screen is copied and near a screen edge the rest stays blank.
+            Rectangle onScreen = Rectangle.Intersect(new Rectangle(currentPos, image.Size), SystemInformation.VirtualScreen);
+            if (!onScreen.IsEmpty)
+            {
+                screenGrapchics.CopyFromScreen(onScreen.Location, new Point(onScreen.X - currentPos.X, onScreen.Y - currentPos.Y), onScreen.Size);
+            }
+            // Mono's libgdiplus does not flip a bitmap that a Graphics has drawn on, so a copy is
+            // flipped instead.
+            screenGrapchics.Dispose();
+            using (Bitmap captured = image)
+            {
+                image = (Bitmap)captured.Clone();
+            }
 
             switch (Settings.Default.MirrorDirection)
             {
