@@ -153,17 +153,18 @@ namespace MirrorShade.Tests
         public void HideBorderLeavesOnlyThePictureAndShowBorderUndoesIt()
         {
             var panel = Field<SplitContainer>("splitContainerMain");
+            string[] showHide = { "showBorderToolStripMenuItem", "hideBorderToolStripMenuItem", "contextShowBorderToolStripMenuItem", "contextHideBorderToolStripMenuItem" };
             Field<ToolStripMenuItem>("hideBorderToolStripMenuItem").PerformClick();
             Assert.Equal(FormBorderStyle.None, this.form.FormBorderStyle);
             Assert.False(Field<MenuStrip>("menuStripMain").Visible);
             Assert.True(panel.Panel1Collapsed);
-            Assert.Equal(new[] { true, false, true, false }, Available("showBorderToolStripMenuItem", "hideBorderToolStripMenuItem", "contextShowBorderToolStripMenuItem", "contextHideBorderToolStripMenuItem"));
+            Assert.Equal(new[] { true, false, true, false }, Available(showHide));
 
             Field<ToolStripMenuItem>("contextShowBorderToolStripMenuItem").PerformClick();
             Assert.Equal(FormBorderStyle.Sizable, this.form.FormBorderStyle);
             Assert.True(Field<MenuStrip>("menuStripMain").Visible);
             Assert.False(panel.Panel1Collapsed);
-            Assert.Equal(new[] { false, true, false, true }, Available("showBorderToolStripMenuItem", "hideBorderToolStripMenuItem", "contextShowBorderToolStripMenuItem", "contextHideBorderToolStripMenuItem"));
+            Assert.Equal(new[] { false, true, false, true }, Available(showHide));
         }
 
         [Fact]
