@@ -106,6 +106,13 @@ namespace MirrorShade
         /// </summary>
         private void UpdateImage()
         {
+            // A minimized window or a picture shrunk to nothing has no strip to capture, so the
+            // last image stays.
+            if (this.pictureBoxCapturedImage.Width == 0 || this.pictureBoxCapturedImage.Height == 0)
+            {
+                return;
+            }
+
             // The previous bitmap is disposed before a new one is made so repeated timer refreshes
             // do not pile up GDI handles.
             if (this.pictureBoxCapturedImage.Image != null)

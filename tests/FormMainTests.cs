@@ -88,6 +88,13 @@ namespace MirrorShade.Tests
             var image = (Bitmap)Field<PictureBox>("pictureBoxCapturedImage").Image;
             Assert.Equal(0, image.GetPixel(5, image.Height - 5).A);
             Assert.Equal(255, image.GetPixel(5, 5).A);
+
+            // 窓を縮めて絵の高さがなくなっても、更新は落ちない。大きさは設定に残るので戻す
+            Size size = this.form.ClientSize;
+            this.form.ClientSize = new Size(100, 20);
+            Pump();
+            Field<Button>("buttonUpdate").PerformClick();
+            this.form.ClientSize = size;
         }
 
         [Fact]
