@@ -123,7 +123,7 @@ namespace MirrorShade
 
             Bitmap image = new Bitmap(this.pictureBoxCapturedImage.Width, this.pictureBoxCapturedImage.Height);
 
-            Graphics screenGrapchics = Graphics.FromImage(image);
+            Graphics screenGraphics = Graphics.FromImage(image);
 
             Point cut = this.pictureBoxCapturedImage.PointToScreen(new Point(0, 0));
             Point cutOpposite = this.pictureBoxCapturedImage.PointToScreen(new Point(this.pictureBoxCapturedImage.Size));
@@ -162,11 +162,11 @@ namespace MirrorShade
             Rectangle onScreen = Rectangle.Intersect(new Rectangle(currentPos, image.Size), SystemInformation.VirtualScreen);
             if (!onScreen.IsEmpty)
             {
-                screenGrapchics.CopyFromScreen(onScreen.Location, new Point(onScreen.X - currentPos.X, onScreen.Y - currentPos.Y), onScreen.Size);
+                screenGraphics.CopyFromScreen(onScreen.Location, new Point(onScreen.X - currentPos.X, onScreen.Y - currentPos.Y), onScreen.Size);
             }
             // Mono's libgdiplus does not flip a bitmap that a Graphics has drawn on, so a copy is
             // flipped instead.
-            screenGrapchics.Dispose();
+            screenGraphics.Dispose();
             using (Bitmap captured = image)
             {
                 image = (Bitmap)captured.Clone();
