@@ -18,7 +18,7 @@ namespace MirrorShade
             // The cast drops any fraction; with DecimalPlaces left at 0 the value stays whole.
             get { return (int)base.Value; }
             // Like the base property, setting a value outside Minimum..Maximum throws.
-            set { base.Value = (decimal)value; }
+            set { base.Value = value; }
         }
 
         /// <summary>
@@ -29,7 +29,7 @@ namespace MirrorShade
         {
             get { return (int)base.Maximum; }
             // The base control moves Value into the new range when a bound changes.
-            set { base.Maximum = (decimal)value; }
+            set { base.Maximum = value; }
         }
 
         /// <summary>
@@ -39,7 +39,7 @@ namespace MirrorShade
         public new int Minimum
         {
             get { return (int)base.Minimum; }
-            set { base.Minimum = (decimal)value; }
+            set { base.Minimum = value; }
         }
 
         #region コンポーネント デザイナーで生成されたコード
